@@ -81,7 +81,7 @@ namespace VelleVan.Consts
         eBIT_ToolFormDiameter,
 
         /// <summary>
-        /// Value 26, after eBIT_ToolFormDiameter at 25.
+        /// Value 25, after eBIT_ToolFormDiameter at 24.
         /// </summary>
         eBIT_ToolMove,
 
