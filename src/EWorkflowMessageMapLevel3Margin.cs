@@ -110,6 +110,6 @@ namespace VelleVan.Consts
         eWMML3M_UnlockTools,
 
         /// <summary> Num Level3_MArgin messages </summary>
-        eWMML3M_NumMessages = 32,
+        eWMML3M_NumMessages,
     }
 }

@@ -29,7 +29,9 @@ namespace VelleVan.Consts.Tests
             Assert.Equal(23, (int)EWorkflowMessageMapLevel3Margin.eWMML3M_NoTool);
             Assert.Equal(24, (int)EWorkflowMessageMapLevel3Margin.eWMML3M_FirstTool);
             Assert.Equal(24, (int)EWorkflowMessageMapLevel3Margin.eWMML3M_ToolCut);
-            Assert.Equal(32, (int)EWorkflowMessageMapLevel3Margin.eWMML3M_NumMessages);
+            var messages = Declared<EWorkflowMessageMapLevel3Margin>().Where(member => member.Item1 != "eWMML3M_NumMessages");
+            int count = (int)EWorkflowMessageMapLevel3Margin.eWMML3M_NumMessages;
+            Assert.Equal(messages.Max(member => member.Item2) + 1, count);
         }
 
         [Fact]
