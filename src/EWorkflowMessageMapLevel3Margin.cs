@@ -86,10 +86,9 @@ namespace VelleVan.Consts
         eWMML3M_FirstTool ,
 
         /// <summary>
-        /// The explicit 24 gives this the same value as eWMML3M_FirstTool. A member inserted above
-        /// eWMML3M_NoTool moves eWMML3M_FirstTool to 25 but leaves this one at 24.
+        /// The first tool message, so it shares the value of eWMML3M_FirstTool, 24.
         /// </summary>
-        eWMML3M_ToolCut = 24,
+        eWMML3M_ToolCut = eWMML3M_FirstTool,
 
         eWMML3M_ToolCutOffBorder,
 
