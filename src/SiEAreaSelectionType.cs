@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-
 namespace VelleVan.Consts
 {
     /// <summary> Enum defines the diferrent actions the area selection tool can perform </summary>

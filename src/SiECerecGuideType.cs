@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace VelleVan.Consts
 {
     /// <summary> Enumeration of the types of MC XL dies. </summary>

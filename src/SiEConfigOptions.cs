@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-
 namespace VelleVan.Consts
 {
     /// <summary> The config option id's to access to the specific option entry.  </summary>
